@@ -59,7 +59,7 @@ namespace LikeSpider
         {
 
             // Clearing here and again inside GetYumingGzList keeps rows from doubling; the inner
-            // clear matters because the worker thread calls GetYumingGzList directly when
+            // clear matters because the worker thread calls GetYumingGzList through Invoke when
             // auto-refresh is on.
             lisvYm.Items.Clear();
             this.RunInfoList("正在获取当前任务...", this.lisRunInfoYm);
@@ -143,6 +143,13 @@ namespace LikeSpider
         /// </summary>
         private void RunInfoList(string sInfo, ListView lisRunInfo)
         {
+            // Worker threads write through the form's thread; Mono's X11 driver deadlocks when a
+            // control is changed from another thread.
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new Action<string, ListView>(this.RunInfoList), sInfo, lisRunInfo);
+                return;
+            }
             ListViewItem li = new ListViewItem((lisRunInfo.Items.Count + 1).ToString());
             li.SubItems.Add(System.DateTime.Now.ToString("HH:mm:ss fff"));
             li.SubItems.Add(sInfo);
@@ -184,7 +191,7 @@ namespace LikeSpider
             try
             {
                 lisvMulu.Items.Clear();
-                int iCount = Convert.ToInt32(txtYmNum.Text);
+                int iCount = Convert.ToInt32(txtMuluNum.Text);
                 DataTable DtB = new DataTable();
                 DataTable Dt1 = new DataTable();
                 // Same column layout as the Fan_Ym query, so AddListInfo and Create_Mulu use the
@@ -247,7 +254,7 @@ namespace LikeSpider
                             // The count is read again for every rule, so editing the text box
                             // mid-run changes later rules.
                             int iCreateCount = Convert.ToInt32(txtYmNum.Text);
-                            this.RunInfoList("正执行《" + li.SubItems[2] + " 》任务, 每个规生成：" + iCreateCount + " 条;", this.lisRunInfoYm);
+                            this.RunInfoList("正执行《" + li.SubItems[2].Text + " 》任务, 每个规生成：" + iCreateCount + " 条;", this.lisRunInfoYm);
                             // Single quotes in the id are doubled so the value stays one string
                             // literal in the query.
                             string SqlA = "SELECT id, FanID, FanDomain FROM Fan_YM_Domain where Fanid = '" + li.SubItems[2].Text.Replace("'", "''") + "'";
@@ -264,7 +271,7 @@ namespace LikeSpider
                                 // Reloading the rules before the next pass picks up rules added or
                                 // disabled in the database, and the next pass walks the refreshed
                                 // list.
-                                this.GetYumingGzList();
+                                this.Invoke(new MethodInvoker(this.GetYumingGzList));
                                 this.RunInfoList("自动获取任务...", this.lisRunInfoYm);
                             }
                             if (txtTimeYm.Text != "0")
@@ -347,7 +354,7 @@ namespace LikeSpider
                                 _2Mulu = Po.GetWordSmallAndBig(Convert.ToInt32(_2MuluLength));
                             if (_2MuluType == "大写+小写+数字")
                                 _2Mulu = Po.GetWordSmallAndBigAndNumber(Convert.ToInt32(_2MuluLength));
-                            if (_2MuluQian != "0" && _2MuluLength != "无")
+                            if (_2MuluQian != "0" && _2MuluQian != "无")
                                 _2Mulu = _2MuluQian + _2Mulu;
                             // The trailing dot separates this label from the domain added at the
                             // end.
@@ -368,7 +375,7 @@ namespace LikeSpider
                                     _3Mulu_1 = Po.GetWordSmallAndBig(Convert.ToInt32(_3MuluLength));
                                 if (_3MuluType == "大写+小写+数字")
                                     _3Mulu_1 = Po.GetWordSmallAndBigAndNumber(Convert.ToInt32(_3MuluLength));
-                                if (_3MuluQian != "0" && _3MuluLength != "无")
+                                if (_3MuluQian != "0" && _3MuluQian != "无")
                                     _3Mulu_1 = _3MuluQian + _3Mulu_1;
                                 // The third level goes in front: prefix "w" with "abc" gives
                                 // "wabc.", then a third part "12" gives "12.wabc.".
@@ -437,7 +444,7 @@ namespace LikeSpider
                             }
                             DataTable DtA = null;
                             int iCreateCount = Convert.ToInt32(txtMuluNum.Text);
-                            this.RunInfoList("正执行《" + li.SubItems[2] + " 》任务, 每个规生成：" + iCreateCount + " 条;", this.lisRunInfoMl);
+                            this.RunInfoList("正执行《" + li.SubItems[2].Text + " 》任务, 每个规生成：" + iCreateCount + " 条;", this.lisRunInfoMl);
                             // Domains for directory rules come from Fan_Ml_Domain, matched on the
                             // rule id in sub-item 2.
                             string SqlA = "SELECT id, FanID, FanDomain FROM Fan_Ml_Domain where Fanid = '" + li.SubItems[2].Text.Replace("'", "''") + "'";
@@ -449,7 +456,7 @@ namespace LikeSpider
                         {
                             if (this.chkAutoMl.Checked)
                             {
-                                this.GetMuluGzList();
+                                this.Invoke(new MethodInvoker(this.GetMuluGzList));
                                 this.RunInfoList("自动获取【目录】在线任务...", this.lisRunInfoMl);
                             }
                             if (txtTimeMl.Text != "0")
@@ -548,7 +555,7 @@ namespace LikeSpider
                                 _2Mulu = _2Mulu + "/" + _3Mulu_1;
                                 this.RunInfoList("三级目录：" + _2Mulu, this.lisRunInfoMl);
                             }
-                            if (_3MuluQian != "无")
+                            else if (_3MuluQian != "无")
                             {
                                 _2Mulu = _2Mulu + "/" + _3MuluQian;
 
@@ -649,7 +656,7 @@ namespace LikeSpider
                             }
                             DataTable DtA = null;
                             int iCreateCount = Convert.ToInt32(txtCsNum.Text);
-                            this.RunInfoList("正执行《" + li.SubItems[2] + " 》任务, 每个规生成：" + iCreateCount + " 条;", this.lisRunInfoCs);
+                            this.RunInfoList("正执行《" + li.SubItems[2].Text + " 》任务, 每个规生成：" + iCreateCount + " 条;", this.lisRunInfoCs);
                             string SqlA = "SELECT id, FanID, FanDomain FROM Fan_Cs_Domain where Fanid = '" + li.SubItems[2].Text.Replace("'", "''") + "'";
                             DtA = Po.GetData_DataTable(SqlA);
                             Create_Canshu(iCreateCount, li, DtA);
@@ -659,7 +666,7 @@ namespace LikeSpider
                         {
                             if (this.chkAutoCs.Checked)
                             {
-                                this.GetCanShuGzList();
+                                this.Invoke(new MethodInvoker(this.GetCanShuGzList));
                                 this.RunInfoList("自动获取【目录】在线任务...", this.lisRunInfoCs);
                             }
                             if (txtTimeCs.Text != "0")
@@ -842,7 +849,11 @@ namespace LikeSpider
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
-            SetProcessWorkingSetSize(System.Diagnostics.Process.GetCurrentProcess().Handle, -1, -1);
+            // The API exists only on NT-based Windows, so other platforms skip the call.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                SetProcessWorkingSetSize(System.Diagnostics.Process.GetCurrentProcess().Handle, -1, -1);
+            }
         }
 
         /// <summary>
