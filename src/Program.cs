@@ -11,7 +11,9 @@ namespace LikeSpider
         [STAThread]
         static void Main()
         {
-            Application.Run(new ServerUrl());
+            ServerUrl form = new ServerUrl();
+            form.FormClosed += delegate { Application.Exit(); };
+            Application.Run(form);
         }
     }
 }

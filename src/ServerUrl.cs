@@ -302,7 +302,7 @@ namespace LikeSpider
                         continue;
                     }
                 }
-            })).Start();
+            })) { IsBackground = true }.Start();
         }
 
         private void Create_YuMing(int iCreateCount, ListViewItem li, DataTable DtA)
@@ -482,7 +482,7 @@ namespace LikeSpider
                         continue;
                     }
                 }
-            })).Start();
+            })) { IsBackground = true }.Start();
 
         }
 
@@ -692,7 +692,7 @@ namespace LikeSpider
                     }
 
                 }
-            })).Start();
+            })) { IsBackground = true }.Start();
         }
 
         /// <summary>

@@ -184,8 +184,9 @@ namespace LikeSpider.Tests
             Click("btnMuluCreate");
             WaitUntil(() => Rows("lisRunInfoMl").Length > 20);
             Click("btnStopMl");
-            WaitUntil(() => Form.iStopMl == 0);
-            Assert.Contains(Rows("lisRunInfoMl"), s => s.EndsWith("|任务已经终止..."));
+            // Once from inside the rule's loop and once before the next rule, where the run ends.
+            WaitUntil(() => Rows("lisRunInfoMl").Count(s => s.EndsWith("|任务已经终止...")) == 2);
+            Assert.Equal(0, Form.iStopMl);
             Assert.Empty(Urls());
         }
 
@@ -206,6 +207,16 @@ namespace LikeSpider.Tests
             Click("btnStop");
             WaitUntil(() => Form.iStop == 0);
             Assert.Contains(Rows("lisRunInfoYm"), s => s.EndsWith("|任务终止成功..."));
+        }
+
+        [Fact]
+        public void ClosingTheWindowDuringARunEndsTheProgram()
+        {
+            InsertRule("Fan_Ym", 1, "3|纯数字|0|0|无|无|100|html", 1);
+            Insert("Fan_YM_Domain", 1, 1, "example.com");
+            AppDomain Domain = AppDomain.CreateDomain("LikeSpider", null, AppDomain.CurrentDomain.SetupInformation);
+            StartedProgram Program = (StartedProgram)Domain.CreateInstanceAndUnwrap(typeof(StartedProgram).Assembly.FullName, typeof(StartedProgram).FullName);
+            Assert.Equal("Main returned; run on a background thread", Program.CloseDuringRun());
         }
 
         [Fact]
@@ -231,6 +242,44 @@ namespace LikeSpider.Tests
             Assert.True(Poa.Run_SQL_Back_Bool("INSERT INTO Fan_Url VALUES ('a', 1, 'http://a', 1);INSERT INTO Fan_Url VALUES ('b', 2, 'http://b', 1);"));
             Assert.Equal(2, Urls().Length);
             Assert.False(Poa.Run_SQL_Back_Bool("INSERT INTO Fan_Nothing VALUES (1);"));
+        }
+    }
+
+    /// <summary>
+    /// Starts the program through Program.Main in a domain that is never unloaded: the run's
+    /// thread left after the window closes fails at each log line, and Mono may crash when the
+    /// tests' domain unloads and aborts such a thread. It ends with the process, as in the program.
+    /// </summary>
+    public class StartedProgram : MarshalByRefObject
+    {
+        /// <summary>
+        /// Types a large count, clicks Get and Start, closes the window once the run has logged,
+        /// and tells whether Main returned and on what kind of thread the run went.
+        /// </summary>
+        public string CloseDuringRun()
+        {
+            Thread Main = new Thread(() => typeof(ServerUrl).Assembly.EntryPoint.Invoke(null, null));
+            Main.SetApartmentState(ApartmentState.STA);
+            Main.Start();
+            // The form's controls are only touched on its own thread, through Invoke.
+            SpinWait.SpinUntil(() => Application.OpenForms.Count > 0, 30000);
+            ServerUrl Form = (ServerUrl)Application.OpenForms[0];
+            // The run's thread starts with the context in which Start was clicked, and so names
+            // itself; the form's thread also runs the run's log lines in that context.
+            Thread Worker = null;
+            AsyncLocal<string> Run = new AsyncLocal<string>(a => { if (a.ThreadContextChanged && a.CurrentValue != null && Thread.CurrentThread != Main) Worker = Thread.CurrentThread; });
+            ListView Log = null;
+            Form.Invoke(new MethodInvoker(() =>
+            {
+                Log = (ListView)Form.Controls.Find("lisRunInfoYm", true)[0];
+                Run.Value = "run";
+                Form.Controls.Find("txtYmNum", true)[0].Text = "100000";
+                ((Button)Form.Controls.Find("btnGetDomain", true)[0]).PerformClick();
+                ((Button)Form.Controls.Find("btnYmCreate", true)[0]).PerformClick();
+            }));
+            SpinWait.SpinUntil(() => (int)Form.Invoke(new Func<int>(() => Log.Items.Count)) > 20, 30000);
+            Form.Invoke(new MethodInvoker(Form.Close));
+            return (Main.Join(10000) ? "Main returned" : "Main still running") + "; run on a " + (Worker.IsBackground ? "background" : "foreground") + " thread";
         }
     }
 }
