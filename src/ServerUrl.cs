@@ -262,7 +262,7 @@ namespace LikeSpider
                             Create_YuMing(iCreateCount, li, DtA);
                             // Adds count times number of domains to column 10; for example 100 per
                             // domain with 3 domains adds 300.
-                            li.SubItems[10].Text = Convert.ToString(Convert.ToInt32(li.SubItems[10].Text) + (Convert.ToInt32(txtYmNum.Text) * DtA.Rows.Count));
+                            this.Invoke(new MethodInvoker(delegate { li.SubItems[10].Text = Convert.ToString(Convert.ToInt32(li.SubItems[10].Text) + (Convert.ToInt32(txtYmNum.Text) * DtA.Rows.Count)); }));
                         }
                         if (this.chkWhile.Checked)
                         {
@@ -297,8 +297,10 @@ namespace LikeSpider
                     }
                     catch
                     {
-                        // An exception anywhere in a pass drops the rest of that pass and starts a
-                        // new one from the first rule.
+                        // An exception anywhere in a pass drops the rest of that pass; loop mode
+                        // starts a new one from the first rule, and otherwise the thread ends.
+                        if (!this.chkWhile.Checked)
+                            break;
                         continue;
                     }
                 }
@@ -310,7 +312,8 @@ namespace LikeSpider
             try
             {
                 // Also shows the current rule id on the tab's label.
-                string ID = lblYmid.Text = li.SubItems[2].Text;
+                string ID = li.SubItems[2].Text;
+                this.Invoke(new MethodInvoker(delegate { lblYmid.Text = ID; }));
                 string _2MuluLength = li.SubItems[3].Text;
                 string _2MuluType = li.SubItems[4].Text;
                 string _2MuluQian = li.SubItems[5].Text;
@@ -383,7 +386,7 @@ namespace LikeSpider
 
                                 this.RunInfoList("三级目录生成完成：" + _2Mulu, this.lisRunInfoYm);
                             }
-                            else if (_3MuluQian != "" && _3MuluQian != "无")
+                            else if (_3MuluQian != "" && _3MuluQian != "0" && _3MuluQian != "无")
                             {
                                 _2Mulu = _3MuluQian + "." + _2Mulu;
                             }
@@ -450,7 +453,7 @@ namespace LikeSpider
                             string SqlA = "SELECT id, FanID, FanDomain FROM Fan_Ml_Domain where Fanid = '" + li.SubItems[2].Text.Replace("'", "''") + "'";
                             DtA = Po.GetData_DataTable(SqlA);
                             Create_Mulu(iCreateCount, li, DtA);
-                            li.SubItems[10].Text = Convert.ToString(Convert.ToInt32(li.SubItems[10].Text) + (Convert.ToInt32(txtMuluNum.Text) * DtA.Rows.Count));
+                            this.Invoke(new MethodInvoker(delegate { li.SubItems[10].Text = Convert.ToString(Convert.ToInt32(li.SubItems[10].Text) + (Convert.ToInt32(txtMuluNum.Text) * DtA.Rows.Count)); }));
                         }
                         if (this.chkWhileMl.Checked)
                         {
@@ -479,6 +482,8 @@ namespace LikeSpider
                     }
                     catch
                     {
+                        if (!this.chkWhileMl.Checked)
+                            break;
                         continue;
                     }
                 }
@@ -490,7 +495,8 @@ namespace LikeSpider
         {
             try
             {
-                string ID = lblMlid.Text = li.SubItems[2].Text;
+                string ID = li.SubItems[2].Text;
+                this.Invoke(new MethodInvoker(delegate { lblMlid.Text = ID; }));
                 string _2MuluLength = li.SubItems[3].Text;
                 string _2MuluType = li.SubItems[4].Text;
                 string _2MuluQian = li.SubItems[5].Text;
@@ -555,7 +561,7 @@ namespace LikeSpider
                                 _2Mulu = _2Mulu + "/" + _3Mulu_1;
                                 this.RunInfoList("三级目录：" + _2Mulu, this.lisRunInfoMl);
                             }
-                            else if (_3MuluQian != "无")
+                            else if (_3MuluQian != "0" && _3MuluQian != "无")
                             {
                                 _2Mulu = _2Mulu + "/" + _3MuluQian;
 
@@ -660,7 +666,7 @@ namespace LikeSpider
                             string SqlA = "SELECT id, FanID, FanDomain FROM Fan_Cs_Domain where Fanid = '" + li.SubItems[2].Text.Replace("'", "''") + "'";
                             DtA = Po.GetData_DataTable(SqlA);
                             Create_Canshu(iCreateCount, li, DtA);
-                            li.SubItems[10].Text = Convert.ToString(Convert.ToInt32(li.SubItems[10].Text) + (Convert.ToInt32(txtCsNum.Text) * DtA.Rows.Count));
+                            this.Invoke(new MethodInvoker(delegate { li.SubItems[10].Text = Convert.ToString(Convert.ToInt32(li.SubItems[10].Text) + (Convert.ToInt32(txtCsNum.Text) * DtA.Rows.Count)); }));
                         }
                         if (this.chkWhileCs.Checked)
                         {
@@ -688,6 +694,8 @@ namespace LikeSpider
                     }
                     catch
                     {
+                        if (!this.chkWhileCs.Checked)
+                            break;
                         continue;
                     }
 
@@ -703,7 +711,8 @@ namespace LikeSpider
         {
             try
             {
-                string ID = lblCsid.Text = li.SubItems[2].Text;
+                string ID = li.SubItems[2].Text;
+                this.Invoke(new MethodInvoker(delegate { lblCsid.Text = ID; }));
                 string Userid = li.SubItems[1].Text;
                 string RenwuName = li.SubItems[2].Text;
                 string GudingQian = li.SubItems[3].Text;

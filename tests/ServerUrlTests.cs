@@ -138,6 +138,8 @@ namespace LikeSpider.Tests
         [Theory]
         [InlineData("Fan_Ym", "Fan_YM_Domain", "txtYmNum", "btnGetDomain", "btnYmCreate", "lisvYm", "lisRunInfoYm", "3|小写字母|无|2|纯数字|无|100|html", @"^http://\d{2}\.[a-z]{3}\.example\.(com|org)$")]
         [InlineData("Fan_Mulu", "Fan_Ml_Domain", "txtMuluNum", "btnGetMulu", "btnMuluCreate", "lisvMulu", "lisRunInfoMl", "4|大写字母|0|2|纯数字|x|100|html", @"^http://example\.(com|org)/[A-Z]{4}/x\d{2}$")]
+        [InlineData("Fan_Ym", "Fan_YM_Domain", "txtYmNum", "btnGetDomain", "btnYmCreate", "lisvYm", "lisRunInfoYm", "3|小写字母|0|0|无|0|100|html", @"^http://[a-z]{3}\.example\.(com|org)$")]
+        [InlineData("Fan_Mulu", "Fan_Ml_Domain", "txtMuluNum", "btnGetMulu", "btnMuluCreate", "lisvMulu", "lisRunInfoMl", "4|大写字母|0|0|无|0|100|html", @"^http://example\.(com|org)/[A-Z]{4}$")]
         [InlineData("Fan_Canshu", "Fan_Cs_Domain", "txtCsNum", "btnGetCanshu", "btnCanshu", "lisvCanshu", "lisRunInfoCs", "/?id=|3|纯数字|&p=|2|小写字母|.html|100", @"^http://example\.(com|org)/\?id=\d{3}&p=[a-z]{2}\.html$")]
         public void StartWritesCountUrlsForEachDomain(string sTable, string sDomains, string sCount, string sGet, string sStart, string sList, string sLog, string sValues, string sUrl)
         {
@@ -147,6 +149,9 @@ namespace LikeSpider.Tests
             Find<TextBox>(sCount).Text = "3";
             Click(sGet);
             Click(sStart);
+            // Makes the run fail where it touches a control's handle off the form's thread; it
+            // waits at its first log line until WaitUntil pumps.
+            Control.CheckForIllegalCrossThreadCalls = true;
             ListViewItem li = Find<ListView>(sList).Items[0];
             WaitUntil(() => li.SubItems[10].Text == "6");
             DataRow[] Rs = Urls();
@@ -154,6 +159,23 @@ namespace LikeSpider.Tests
             Assert.All(Rs, Dr => Assert.Equal("u7|7|1", Dr[0] + "|" + Dr[1] + "|" + Dr[3]));
             Assert.All(Rs, Dr => Assert.Matches(sUrl, Dr[2].ToString()));
             Assert.Contains(Rows(sLog), s => s.EndsWith("|正执行《7 》任务, 每个规生成：3 条;"));
+        }
+
+        [Fact]
+        public void FailedPassEndsRunOutsideLoopMode()
+        {
+            InsertRule("Fan_Ym", 1, "3|纯数字|0|0|无|无|100|html", 1);
+            Click("btnGetDomain");
+            Find<TextBox>("txtYmNum").Text = "x";
+            Click("btnYmCreate");
+            WaitUntil(() => Rows("lisRunInfoYm").Any(s => s.EndsWith("|开始生成繁殖链接...")));
+            DateTime End = DateTime.Now.AddSeconds(1);
+            while (DateTime.Now < End)
+            {
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
+            Assert.Single(Rows("lisRunInfoYm"), s => s.EndsWith("|开始生成繁殖链接..."));
         }
 
         [Fact]
@@ -247,8 +269,8 @@ namespace LikeSpider.Tests
 
     /// <summary>
     /// Starts the program through Program.Main in a domain that is never unloaded: the run's
-    /// thread left after the window closes fails at each log line, and Mono may crash when the
-    /// tests' domain unloads and aborts such a thread. It ends with the process, as in the program.
+    /// thread may still be going after the window closes, and Mono may crash when the tests'
+    /// domain unloads and aborts such a thread. It ends with the process, as in the program.
     /// </summary>
     public class StartedProgram : MarshalByRefObject
     {
@@ -278,8 +300,10 @@ namespace LikeSpider.Tests
                 ((Button)Form.Controls.Find("btnYmCreate", true)[0]).PerformClick();
             }));
             SpinWait.SpinUntil(() => (int)Form.Invoke(new Func<int>(() => Log.Items.Count)) > 20, 30000);
+            // Read before the close, after which the run's thread ends at its next log line.
+            bool bBackground = Worker.IsBackground;
             Form.Invoke(new MethodInvoker(Form.Close));
-            return (Main.Join(10000) ? "Main returned" : "Main still running") + "; run on a " + (Worker.IsBackground ? "background" : "foreground") + " thread";
+            return (Main.Join(10000) ? "Main returned" : "Main still running") + "; run on a " + (bBackground ? "background" : "foreground") + " thread";
         }
     }
 }
