@@ -22,7 +22,6 @@ namespace LikeSpider
 	public partial class ServerUrl : System.Windows.Forms.Form
 	{
       
-        StringBuilder sBSQl = new StringBuilder();
 
         PublicOption Po = new PublicOption();
         /// <summary>
@@ -76,13 +75,11 @@ namespace LikeSpider
             {
                 lisvYm.Items.Clear();
                 int iCount = Convert.ToInt32(txtYmNum.Text);
-                DataTable DtB = new DataTable();
-                DataTable Dt1 = new DataTable();
                 // Only rows with Statu '1' are loaded, newest id first. AddListInfo copies by
                 // column index, so positions 0 to 9 here must match the sub-item positions
                 // Create_YuMing reads.
                 string SqlA = " SELECT id, Userid, RenwuName, [2MuluLength], [2MuluType], [2MuluQian], [3MuluLength], [3MuluType], [3MuluQian], [FanNum], [HtmlType], Statu from Fan_Ym where Statu = '1' order by  id desc";
-                DtB = Po.GetData_DataTable(SqlA);
+                DataTable DtB = Po.GetData_DataTable(SqlA);
                 this.RunInfoList("与服务器建立连接...", this.lisRunInfoYm);
                 this.RunInfoList("开始导入规则，共计:" + DtB.Rows.Count.ToString(), this.lisRunInfoYm);
                 foreach (DataRow Dr in DtB.Rows)
@@ -192,12 +189,10 @@ namespace LikeSpider
             {
                 lisvMulu.Items.Clear();
                 int iCount = Convert.ToInt32(txtMuluNum.Text);
-                DataTable DtB = new DataTable();
-                DataTable Dt1 = new DataTable();
                 // Same column layout as the Fan_Ym query, so AddListInfo and Create_Mulu use the
                 // same positions.
                 string SqlA = " SELECT id, Userid, RenwuName, [2MuluLength], [2MuluType], [2MuluQian], [3MuluLength], [3MuluType], [3MuluQian], [FanNum], [HtmlType], Statu from Fan_Mulu where Statu = '1' order by  id desc";
-                DtB = Po.GetData_DataTable(SqlA);
+                DataTable DtB = Po.GetData_DataTable(SqlA);
                 this.RunInfoList("与服务器建立连接...", this.lisRunInfoMl);
                 this.RunInfoList("开始导入规则，共计:" + DtB.Rows.Count.ToString(), this.lisRunInfoMl);
                foreach (DataRow Dr in DtB.Rows)
@@ -250,7 +245,6 @@ namespace LikeSpider
                                 iStop = 0;
                                 return;
                             }
-                            DataTable DtA = null;
                             // The count is read again for every rule, so editing the text box
                             // mid-run changes later rules.
                             int iCreateCount = Convert.ToInt32(txtYmNum.Text);
@@ -258,7 +252,7 @@ namespace LikeSpider
                             // Single quotes in the id are doubled so the value stays one string
                             // literal in the query.
                             string SqlA = "SELECT id, FanID, FanDomain FROM Fan_YM_Domain where Fanid = '" + li.SubItems[2].Text.Replace("'", "''") + "'";
-                            DtA = Po.GetData_DataTable(SqlA);
+                            DataTable DtA = Po.GetData_DataTable(SqlA);
                             Create_YuMing(iCreateCount, li, DtA);
                             // Adds count times number of domains to column 10; for example 100 per
                             // domain with 3 domains adds 300.
@@ -320,13 +314,11 @@ namespace LikeSpider
                 string _3MuluLength = li.SubItems[6].Text;
                 string _3MuluType = li.SubItems[7].Text;
                 string _3MuluQian = li.SubItems[8].Text;
-                string _Num = li.SubItems[9].Text;
                 string Userid = li.SubItems[1].Text;
                 for (int i = 0; i < DtA.Rows.Count; i++)
                 {
                     string _Domain = DtA.Rows[i]["FanDomain"].ToString();
                     string _2Mulu = "";
-                    string _3Mulu = "";
                     // A new batch for each domain, so a failed insert loses only that domain's
                     // URLs.
                     StringBuilder BuiderSQL = new StringBuilder();
@@ -445,13 +437,12 @@ namespace LikeSpider
                                 this.RunInfoList("任务已经终止...", this.lisRunInfoMl);
                                 return;
                             }
-                            DataTable DtA = null;
                             int iCreateCount = Convert.ToInt32(txtMuluNum.Text);
                             this.RunInfoList("正执行《" + li.SubItems[2].Text + " 》任务, 每个规生成：" + iCreateCount + " 条;", this.lisRunInfoMl);
                             // Domains for directory rules come from Fan_Ml_Domain, matched on the
                             // rule id in sub-item 2.
                             string SqlA = "SELECT id, FanID, FanDomain FROM Fan_Ml_Domain where Fanid = '" + li.SubItems[2].Text.Replace("'", "''") + "'";
-                            DtA = Po.GetData_DataTable(SqlA);
+                            DataTable DtA = Po.GetData_DataTable(SqlA);
                             Create_Mulu(iCreateCount, li, DtA);
                             this.Invoke(new MethodInvoker(delegate { li.SubItems[10].Text = Convert.ToString(Convert.ToInt32(li.SubItems[10].Text) + (Convert.ToInt32(txtMuluNum.Text) * DtA.Rows.Count)); }));
                         }
@@ -503,7 +494,6 @@ namespace LikeSpider
                 string _3MuluLength = li.SubItems[6].Text;
                 string _3MuluType = li.SubItems[7].Text;
                 string _3MuluQian = li.SubItems[8].Text;
-                string _Num = li.SubItems[9].Text;
                 string Userid = li.SubItems[1].Text;
                 for (int i = 0; i < DtA.Rows.Count; i++)
                 {
@@ -511,7 +501,6 @@ namespace LikeSpider
                   
                     string _Domain = DtA.Rows[i]["FanDomain"].ToString();
                     StringBuilder BuiderSQL = new StringBuilder();
-                    string _3Mulu = "";
 
                     for (int j = 0; j < iCreateCount; j++)
                     {
@@ -611,12 +600,11 @@ namespace LikeSpider
             {
                 lisvCanshu.Items.Clear();
 
-                DataTable DtB = new DataTable();
                 // Columns 3 to 9 are the fixed prefix, first length and type, separator, second
                 // length and type, and fixed suffix; AddListInfo keeps them at sub-items 3 to 9,
                 // where Create_Canshu reads them.
                 string SqlA = " SELECT [id],[Userid],[RenwuName],[GudingQian],[CanshuLength],[CanshuType],[CenterFuHao],[CanshuLengthA],[CanshuLengthAtype],[GudingHou],[FanNum],[Statu]  FROM Fan_Canshu where Statu = '1' order by  id desc";
-                DtB = Po.GetData_DataTable(SqlA);
+                DataTable DtB = Po.GetData_DataTable(SqlA);
                 this.RunInfoList("与服务器建立连接...", this.lisRunInfoCs);
                 this.RunInfoList("开始导入规则，共计:" + DtB.Rows.Count.ToString(), this.lisRunInfoCs);
                 foreach (DataRow Dr in DtB.Rows)
@@ -660,11 +648,10 @@ namespace LikeSpider
                                 this.RunInfoList("任务已经终止...", this.lisRunInfoCs);
                                 return;
                             }
-                            DataTable DtA = null;
                             int iCreateCount = Convert.ToInt32(txtCsNum.Text);
                             this.RunInfoList("正执行《" + li.SubItems[2].Text + " 》任务, 每个规生成：" + iCreateCount + " 条;", this.lisRunInfoCs);
                             string SqlA = "SELECT id, FanID, FanDomain FROM Fan_Cs_Domain where Fanid = '" + li.SubItems[2].Text.Replace("'", "''") + "'";
-                            DtA = Po.GetData_DataTable(SqlA);
+                            DataTable DtA = Po.GetData_DataTable(SqlA);
                             Create_Canshu(iCreateCount, li, DtA);
                             this.Invoke(new MethodInvoker(delegate { li.SubItems[10].Text = Convert.ToString(Convert.ToInt32(li.SubItems[10].Text) + (Convert.ToInt32(txtCsNum.Text) * DtA.Rows.Count)); }));
                         }
@@ -714,7 +701,6 @@ namespace LikeSpider
                 string ID = li.SubItems[2].Text;
                 this.Invoke(new MethodInvoker(delegate { lblCsid.Text = ID; }));
                 string Userid = li.SubItems[1].Text;
-                string RenwuName = li.SubItems[2].Text;
                 string GudingQian = li.SubItems[3].Text;
                 string CanshuLength = li.SubItems[4].Text;
                 string CanshuType = li.SubItems[5].Text;
@@ -728,7 +714,6 @@ namespace LikeSpider
                 {
                     string _Domain = DtA.Rows[i]["FanDomain"].ToString();
                     string _1Canshu = "";
-                    string _2Canshu = "";
 
                     StringBuilder BuiderSQL = new StringBuilder();
 
