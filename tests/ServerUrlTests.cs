@@ -170,11 +170,7 @@ namespace LikeSpider.Tests
             Click("btnYmCreate");
             WaitUntil(() => Rows("lisRunInfoYm").Any(s => s.EndsWith("|开始生成繁殖链接...")));
             DateTime End = DateTime.Now.AddSeconds(1);
-            while (DateTime.Now < End)
-            {
-                Application.DoEvents();
-                Thread.Sleep(5);
-            }
+            WaitUntil(() => DateTime.Now >= End);
             Assert.Single(Rows("lisRunInfoYm"), s => s.EndsWith("|开始生成繁殖链接..."));
         }
 
